@@ -1452,10 +1452,10 @@ namespace ASP {
             parameters50[4] = false;
             this.__PageInspector_BeginRenderTracing(parameters50);
             // The client id is written into the script so that the selector matches the id the
-            // server actually renders for txtCpfCnpj. That id includes the naming-container
-            // prefixes from the master page and content placeholder, so a bare "txtCpfCnpj" would
-            // not match.
-            __w.Write(this.txtCpfCnpj.ClientID);
+            // server actually renders for txtDataCadastro, the form's one date field. That id
+            // includes the naming-container prefixes from the master page and content placeholder,
+            // so a bare "txtDataCadastro" would not match.
+            __w.Write(this.txtDataCadastro.ClientID);
             object[] parameters51 = new object[1];
             parameters51[0] = __w;
             this.__PageInspector_EndRenderTracing(parameters51);
