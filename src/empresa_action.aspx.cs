@@ -17,18 +17,17 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         public empresa_action_aspx() {
             string[] dependencies;
-            empresa_action_aspx page = this;
-            page.AppRelativeVirtualPath = "~/Empresa_Action.aspx";
+            this.AppRelativeVirtualPath = "~/Empresa_Action.aspx";
             // The string resource and file dependencies are loaded only by the first instance of
             // this page type. Every later request reuses the static copies.
             if ((ASP.empresa_action_aspx.__initialized == false)) {
-                ASP.empresa_action_aspx.__stringResource = page.ReadStringResource();
+                ASP.empresa_action_aspx.__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/Empresa_Action.aspx";
                 dependencies[1] = "~/SigeeMaster.Master";
                 // If either the page or the master file changes, the cached page type is
                 // invalidated.
-                ASP.empresa_action_aspx.__fileDependencies = page.GetWrappedFileDependencies(dependencies);
+                ASP.empresa_action_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 ASP.empresa_action_aspx.__initialized = true;
             }
             // ScriptTimeout is in seconds. 30000000 s is about 347 days, so in practice the
